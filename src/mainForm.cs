@@ -483,9 +483,10 @@ namespace CodeTool
         {
             string ret_text = null;
 
-            // Every source stub includes stdafx.h first, as precompiled-header projects expect.
-            // The class's own header is not included.
-            ret_text += "#include \"stdafx.h\"\n\n";
+            // Every source stub includes stdafx.h first, as precompiled-header projects expect,
+            // then the class's own header.
+            ret_text += "#include \"stdafx.h\"\n";
+            ret_text += "#include \"" + Name + ".h\"\n\n";
 
             // With Name "Foo" this yields "Foo::Foo(void){};" and "Foo::~Foo(void){};".
             ret_text += Name + "::" + Name + "(void){" + "};\n";

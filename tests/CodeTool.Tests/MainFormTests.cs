@@ -43,7 +43,8 @@ namespace CodeTool.Tests
             "};";
 
         const string ClassSource =
-            "#include \"stdafx.h\"\n\n" +
+            "#include \"stdafx.h\"\n" +
+            "#include \"Foo.h\"\n\n" +
             "Foo::Foo(void){};\n" +
             "Foo::~Foo(void){};\n";
 
