@@ -122,6 +122,7 @@ namespace CodeTool
         private string Explanation;
         private string CodeText;    //コードテキストの保持用
         private string SourceText;  //クラスのソースファイル用テキスト
+        private int CodeTypeIndex;  //コードテキストを生成した時の選択状態
         
         //--- 関数限定 ---
         private string FuncRetType;
@@ -149,6 +150,7 @@ namespace CodeTool
             Explanation = null;
             CodeText = null;
             SourceText = null;
+            CodeTypeIndex = -1;
 
             //--- 関数限定 ---
             FuncRetType = null;     //戻り値の型
@@ -250,6 +252,7 @@ namespace CodeTool
             // member fields and never from the controls.
             SetFormData();
             GenerateCodeText(TypeIndex);
+            CodeTypeIndex = TypeIndex;
             CodeRtb.Text = CodeText;
         }
 
@@ -270,9 +273,9 @@ namespace CodeTool
                 return;
             }
 
-            // The mode at save time decides how many files are written. Switching mode after
-            // Generate can pair class saving with function text.
-            SaveText(TypeIndex);
+            // The mode that generated the text decides how many files are written, even if the
+            // radio button was switched after Generate.
+            SaveText(CodeTypeIndex);
         }
 
 

@@ -175,6 +175,24 @@ namespace CodeTool.Tests
         }
 
         [Fact]
+        public void SaveWritesTheFilesOfTheModeThatGenerated()
+        {
+            FillFunction();
+            Click("GenerateB");
+            Find<RadioButton>("TypeClassRb").Checked = true;
+            ClickSave();
+            Assert.Equal(new[] { "Add.cpp" }, Directory.GetFiles(".").Select(Path.GetFileName));
+            Assert.Equal(FuncText, Read("Add.cpp"));
+
+            FillClass();
+            Click("GenerateB");
+            Find<RadioButton>("TypeFuncRb").Checked = true;
+            ClickSave();
+            Assert.Equal(ClassHeader, Read("Foo.h"));
+            Assert.Equal(ClassSource, Read("Foo.cpp"));
+        }
+
+        [Fact]
         public void SaveBeforeGenerateShowsAnErrorAndWritesNothing()
         {
             FillFunction();
