@@ -35,7 +35,7 @@ namespace CodeTool
         /// </summary>
         private void InitializeComponent()
         {
-            System.Windows.Forms.DataGridViewCellStyle cIOHeaderCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle cIODefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             this.TypeGb = new System.Windows.Forms.GroupBox();
             this.TypeClassRb = new System.Windows.Forms.RadioButton();
             this.TypeFuncRb = new System.Windows.Forms.RadioButton();
@@ -248,8 +248,8 @@ namespace CodeTool
             // 
             // cIO
             // 
-            cIOHeaderCellStyle.NullValue = "[in]";
-            this.cIO.DefaultCellStyle = cIOHeaderCellStyle;
+            cIODefaultCellStyle.NullValue = "[in]";
+            this.cIO.DefaultCellStyle = cIODefaultCellStyle;
             this.cIO.HeaderText = "IO";
             this.cIO.Items.AddRange(new object[] {
             "[in]",
